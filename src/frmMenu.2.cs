@@ -1013,8 +1013,8 @@ namespace BO1_Maps
                         if (!CKPerk_PHD.Checked) removeGSC(ref template_map_template, "CANDY_BOMBSTOPPERS", 7);
                         if (!CKPerk_DeadShot.Checked) removeGSC(ref template_map_template, "CANDY_DEADEYE_DEWDROPS", 7);
                         if (!CKPerk_Extra1.Checked) removeGSC(ref template_map_template, "CANDY_BLUE_BOLTS", 7);
-                        if (!CKPerk_Extra2.Checked) removeGSC(ref template_map_template, "CANDY_CHANGE_CHEWS", 7);
-                        if (!CKPerk_Extra3.Checked) removeGSC(ref template_map_template, "CANDY_SLAPPY_TAFFY", 7);
+                        if (!CKPerk_Extra2.Checked) removeGSC(ref template_map_template, "CANDY_SLAPPY_TAFFY", 7);
+                        if (!CKPerk_Extra3.Checked) removeGSC(ref template_map_template, "CANDY_CHANGE_CHEWS", 7);
                         // Custom GSC
                         List<string> template_gsc_candy = File.ReadAllLines(Application.StartupPath + "\\template\\maps\\_zombiemode_iw_candy_perks.gsc").ToList();
                         replaceGSC(ref template_gsc_candy, "CANDY_ENABLE_UP_ATOMS", CKPerk_Revive.Checked ? "1" : "0");

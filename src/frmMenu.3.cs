@@ -232,7 +232,7 @@ namespace BO1_Maps
         {
             // The preview image file name is the vision's displayed text, so every entry in
             // CBVision needs a matching jpg in the preview folder.
-            PBVision.Image = Image.FromFile(Application.StartupPath + "\\preview\\" + CBVision.Text + ".jpg");
+            PBVision.Image = Image.FromFile(Path.Combine(Application.StartupPath, "preview", CBVision.Text + ".jpg"));
         }
 
         private void CBIntro_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,0 +1,1 @@
+// zombie.gsc: zombie characters

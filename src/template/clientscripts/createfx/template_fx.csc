@@ -1,0 +1,1 @@
+// template_fx.csc: effect placements of the map

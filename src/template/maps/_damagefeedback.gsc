@@ -1,0 +1,1 @@
+// _damagefeedback.gsc: hitmarker feedback

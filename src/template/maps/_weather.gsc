@@ -1,0 +1,1 @@
+// _weather.gsc: rain and thunder

@@ -1,0 +1,1 @@
+// _zombiemode_iw_magic_wheel.gsc: IW magic wheel

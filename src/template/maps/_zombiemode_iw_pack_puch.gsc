@@ -1,0 +1,1 @@
+// _zombiemode_iw_pack_puch.gsc: IW Pack-a-Punch

@@ -1,0 +1,1 @@
+// _zombiemode_origins_mystery_box.gsc: Origins mystery box

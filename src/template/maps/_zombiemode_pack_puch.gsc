@@ -1,0 +1,1 @@
+// _zombiemode_pack_puch.gsc: Pack-a-Punch for custom perks

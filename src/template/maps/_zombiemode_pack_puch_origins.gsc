@@ -1,0 +1,1 @@
+// _zombiemode_pack_puch_origins.gsc: Origins Pack-a-Punch

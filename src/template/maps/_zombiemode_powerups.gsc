@@ -1,0 +1,1 @@
+// _zombiemode_powerups.gsc: power-ups of the map

@@ -1,0 +1,1 @@
+// _zombiemode_score.gsc: score of the map

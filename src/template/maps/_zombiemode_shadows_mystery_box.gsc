@@ -1,0 +1,1 @@
+// _zombiemode_shadows_mystery_box.gsc: Shadows of Evil mystery box

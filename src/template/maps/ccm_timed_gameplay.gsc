@@ -1,0 +1,1 @@
+// ccm_timed_gameplay.gsc: timed gameplay

@@ -1,0 +1,1 @@
+// shippuden_utility.gsc: shared utility functions

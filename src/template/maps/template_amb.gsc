@@ -1,0 +1,1 @@
+// template_amb.gsc: ambience of the map
