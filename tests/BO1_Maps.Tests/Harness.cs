@@ -69,15 +69,8 @@ namespace BO1_Maps.Tests
             string stub = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(stub, "stubs", "mod_tools"))) stub = Path.GetDirectoryName(stub.TrimEnd('/'));
             string root = Path.Combine(Path.GetTempPath(), "bo1maps_" + Guid.NewGuid().ToString("N"));
-            Copy(Path.Combine(stub, "stubs", "mod_tools"), root);
+            frmMenu.CopiarDirectorio(new DirectoryInfo(Path.Combine(stub, "stubs", "mod_tools")), new DirectoryInfo(root));
             return root + "/";
-        }
-
-        static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from)) File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            foreach (string dir in Directory.GetDirectories(from)) Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
         }
     }
 }
