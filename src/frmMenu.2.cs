@@ -34,18 +34,10 @@ namespace BO1_Maps
                         FullName = "zombie_" + TxtMapName.Text.Trim().ToLower(),
                         Name = TxtMapName.Text.Trim().ToLower()
                     };
-                    // Crear Directorio
-                    if (!Directory.Exists(RootFolder + "mods\\")) Directory.CreateDirectory(RootFolder + "mods\\");
-                    // An existing mod folder with this name is deleted recursively. Regenerating a
-                    // map discards anything placed there since the last run.
-                    if (Directory.Exists(RootFolder + "mods\\" + mapa.FullName)) Directory.Delete(RootFolder + "mods\\" + mapa.FullName, true);
-                    Directory.CreateDirectory(RootFolder + "mods\\" + mapa.FullName);
-                    // Map ENTRIES
                     if (CkMenus.Checked)
                     {
-                        // These checks run after the mod folder has already been wiped and
-                        // recreated. Returning here leaves that folder empty, with none of the
-                        // generated files.
+                        // These checks run before the mod folder is wiped, so a warning leaves
+                        // the previous map's files in place.
                         if (txtMenuLevel.Text == "")
                         {
                             MessageBox.Show(lstMensajes["error_mapname"], "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -57,6 +49,16 @@ namespace BO1_Maps
                             txtMenuPreview.Focus();
                             return;
                         }
+                    }
+                    // Crear Directorio
+                    if (!Directory.Exists(RootFolder + "mods\\")) Directory.CreateDirectory(RootFolder + "mods\\");
+                    // An existing mod folder with this name is deleted recursively. Regenerating a
+                    // map discards anything placed there since the last run.
+                    if (Directory.Exists(RootFolder + "mods\\" + mapa.FullName)) Directory.Delete(RootFolder + "mods\\" + mapa.FullName, true);
+                    Directory.CreateDirectory(RootFolder + "mods\\" + mapa.FullName);
+                    // Map ENTRIES
+                    if (CkMenus.Checked)
+                    {
                         // MOD
                         string readMod = File.ReadAllText(Application.StartupPath + @"\template\mod.arena");
                         // MAPNAME_FULL must be replaced before MAPNAME, because MAPNAME is a
@@ -86,14 +88,14 @@ namespace BO1_Maps
                             string readImgGdt = File.ReadAllText(Application.StartupPath + @"\template\source_data\preview_mapname.gdt");
                             readImgGdt = readImgGdt.Replace("preview_mapname", "preview_" + mapa.FullName).Replace("loadscreen_mapname", "loadscreen_" + mapa.FullName);
                             File.WriteAllText(RootFolder + @"source_data\preview_" + mapa.FullName + ".gdt", readImgGdt);
-                            // The preview material is listed only when a gdt is generated under
+                            // The load screen entry is listed only when a gdt is generated under
                             // source_data. That file sits outside the mod folder, so it is not
                             // removed by the delete above.
                             mapa.Mod += "|//Menu Load Screen|material,preview_" + mapa.FullName;
                         }
                         // These entries are added whenever menus are on, whether or not the
                         // preview gdt was written above.
-                        mapa.Mod += "|//Menus|stringtable,maps\\mapsTable.csv" + "|rawfile,mod.arena" + "|localize,mod" + "|material,preview_" + mapa.Name;
+                        mapa.Mod += "|//Menus|stringtable,maps\\mapsTable.csv" + "|rawfile,mod.arena" + "|localize,mod" + "|material,preview_" + mapa.FullName;
                     }
                     // Copy
                     CopiarDirectorio(new DirectoryInfo(Application.StartupPath + @"\template\aitype\"), new DirectoryInfo(RootFolder + @"mods\" + mapa.FullName + @"\aitype\"));

@@ -27,15 +27,13 @@ namespace BO1_Maps
         }
         public void addGSC(ref List<string> gsc, string line, List<string> new_lines)
         {
-            // The bound l is captured before any insert and there is no break, so every line that
-            // contains the text gets new_lines inserted before it. After an insert the matched
-            // line moves down by new_lines.Count and the loop can reach it again, inserting
-            // repeatedly; lines pushed past l are never checked.
+            // new_lines are inserted once, before the first line that contains the text.
             for (int i = 0, l = gsc.Count; i < l; i++)
             {
                 if (gsc[i].Contains(line))
                 {
                     gsc.InsertRange(i, new_lines);
+                    break; //Return/Exit for
                 }
             }
         }

@@ -214,7 +214,7 @@ namespace BO1_Maps
             lstVision.Add("default", new String[] 
             { 
                 "\"spawnflags\" \"1024\"",
-                "\"waterdirection \" \"80\"",
+                "\"waterdirection\" \"80\"",
                 "\"classname\" \"worldspawn\"",
                 "\"northyaw\" \"225\"",
                 "\"skyboxmodel\" \"skybox_night\"",

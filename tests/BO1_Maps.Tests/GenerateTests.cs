@@ -99,7 +99,16 @@ namespace BO1_Maps.Tests
             Assert.Contains("\"loadscreen_zombie_farm\"", Read("source_data/preview_zombie_farm.gdt"));
             string[] mod = File.ReadAllLines(root + "mods/zombie_farm/mod.csv");
             Assert.Contains("material,preview_zombie_farm", mod);
+            Assert.DoesNotContain("material,preview_farm", mod);
             Assert.Contains("localize,mod", mod);
+        }
+
+        [Fact]
+        public void AddGSC_InsertsTheLinesOnceBeforeTheFirstMatch()
+        {
+            List<string> gsc = new List<string> { "a", "MARK", "b", "MARK" };
+            using (frmMenu form = Open(root)) form.addGSC(ref gsc, "MARK", new List<string> { "x", "y" });
+            Assert.Equal(new[] { "a", "x", "y", "MARK", "b", "MARK" }, gsc);
         }
 
         [Theory]
