@@ -1,4 +1,4 @@
-// frmMenu.2.cs imports this namespace; the program keeps nothing in it.
+// frmMenu.GenerateMap.cs imports this namespace; the program keeps nothing in it.
 namespace BO1_Maps.Properties
 {
 }
