@@ -169,20 +169,20 @@ namespace BO1_Maps
         /// </summary>
         private void CBModPerks_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int count = CBModPerks.SelectedIndex;
-            GBModBO2.Text = count == 0 ? "Default Perks" : count == 1 ? "BO2 - BO3 Perks" : "Candy Perks";
-            LblPerk_Double.Text = count == 0 || count == 1 ? "Double Tap II" : "Bang Bangs";
-            LblPerk_Jugg.Text = count == 0 || count == 1 ? "Jugger-Nog" : "Tuff Nuff";
-            LblPerk_Revive.Text = count == 0 || count == 1 ? "Quick Revive" : "Up N Atoms";
-            LblPerk_Speed.Text = count == 0 || count == 1 ? "Speed Cola" : "Quickies";
-            LblPerk_Marathon.Text = count == 0 || count == 1 ? "Stamin-Up" : "Racin Stripes";
-            LblPerk_PHD.Text = count == 0 || count == 1 ? "PHD Flopper" : "Bombstoppers";
-            LblPerk_DeadShot.Text = count == 0 || count == 1 ? "Deadshot D" : "Deadeye Dewdrops";
-            LblPerk_Mule.Text = count == 0 || count == 1 ? "Mule Kick" : "Mule Munchies";
-            LblPerk_Extra1.Text = count == 0 || count == 1 ? "Electric Cherry" : "Blue Bolts";
-            LblPerk_Extra2.Text = count == 0 || count == 1 ? "Vulture Aid" : "Slappy Taffy";
-            LblPerk_Extra3.Text = count == 0 || count == 1 ? "Widow's Wine" : "Change Chews";
-            LblPerk_Extra4.Text = count == 0 || count == 1 ? "Tombstone Soda" : "";
+            int modPerks = CBModPerks.SelectedIndex;
+            GBModBO2.Text = modPerks == 0 ? "Default Perks" : modPerks == 1 ? "BO2 - BO3 Perks" : "Candy Perks";
+            LblPerk_Double.Text = modPerks == 0 || modPerks == 1 ? "Double Tap II" : "Bang Bangs";
+            LblPerk_Jugg.Text = modPerks == 0 || modPerks == 1 ? "Jugger-Nog" : "Tuff Nuff";
+            LblPerk_Revive.Text = modPerks == 0 || modPerks == 1 ? "Quick Revive" : "Up N Atoms";
+            LblPerk_Speed.Text = modPerks == 0 || modPerks == 1 ? "Speed Cola" : "Quickies";
+            LblPerk_Marathon.Text = modPerks == 0 || modPerks == 1 ? "Stamin-Up" : "Racin Stripes";
+            LblPerk_PHD.Text = modPerks == 0 || modPerks == 1 ? "PHD Flopper" : "Bombstoppers";
+            LblPerk_DeadShot.Text = modPerks == 0 || modPerks == 1 ? "Deadshot D" : "Deadeye Dewdrops";
+            LblPerk_Mule.Text = modPerks == 0 || modPerks == 1 ? "Mule Kick" : "Mule Munchies";
+            LblPerk_Extra1.Text = modPerks == 0 || modPerks == 1 ? "Electric Cherry" : "Blue Bolts";
+            LblPerk_Extra2.Text = modPerks == 0 || modPerks == 1 ? "Vulture Aid" : "Slappy Taffy";
+            LblPerk_Extra3.Text = modPerks == 0 || modPerks == 1 ? "Widow's Wine" : "Change Chews";
+            LblPerk_Extra4.Text = modPerks == 0 || modPerks == 1 ? "Tombstone Soda" : "";
 
             // Changing the perk set always resets the selection: the eight base perks are checked
             // and the extras are cleared.
@@ -195,29 +195,29 @@ namespace BO1_Maps
             CKPerk_DeadShot.Checked = true;
             CKPerk_Mule.Checked = true;
 
-            CKPerk_Extra1.Enabled = count == 0 ? false : true;
+            CKPerk_Extra1.Enabled = modPerks == 0 ? false : true;
             CKPerk_Extra1.Checked = false;
-            CKPerk_Extra2.Enabled = count == 0 ? false : true;
+            CKPerk_Extra2.Enabled = modPerks == 0 ? false : true;
             CKPerk_Extra2.Checked = false;
-            CKPerk_Extra3.Enabled = count == 0 ? false : true;
+            CKPerk_Extra3.Enabled = modPerks == 0 ? false : true;
             CKPerk_Extra3.Checked = false;
-            CKPerk_Extra4.Enabled = count == 1 ? true : false;
+            CKPerk_Extra4.Enabled = modPerks == 1 ? true : false;
             CKPerk_Extra4.Checked = false;
-            CKPerk_Extra4.Visible = count == 2 ? false : true;
+            CKPerk_Extra4.Visible = modPerks == 2 ? false : true;
 
-            CBImageHUD.Enabled = count == 2 ? false : true;
-            CBStyleHUD.Enabled = count == 1 ? true : false;
+            CBImageHUD.Enabled = modPerks == 2 ? false : true;
+            CBStyleHUD.Enabled = modPerks == 1 ? true : false;
 
-            CKWunderfizz.Checked = count == 0 ? false : true;
-            CKWunderfizz.Enabled = count == 0 ? false : true;
+            CKWunderfizz.Checked = modPerks == 0 ? false : true;
+            CKWunderfizz.Enabled = modPerks == 0 ? false : true;
 
             // The mystery box and pack-a-punch combos follow the perk set's index, except that
             // Candy (index 2) uses box entry 4.
-            CBMistery_Box.SelectedIndex = count == 2 ? 4 : count;
-            CBPAP.SelectedIndex = count;
+            CBMistery_Box.SelectedIndex = modPerks == 2 ? 4 : modPerks;
+            CBPAP.SelectedIndex = modPerks;
 
-            CKIWHUD.Enabled = count == 0 ? false : true;
-            CKIWHUD.Checked = count == 2 ? true : false;
+            CKIWHUD.Enabled = modPerks == 0 ? false : true;
+            CKIWHUD.Checked = modPerks == 2 ? true : false;
         }
 
         private void CKEndGame_CheckedChanged(object sender, EventArgs e)
