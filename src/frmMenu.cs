@@ -759,9 +759,9 @@ namespace BO1_Maps
                 // A GroupBox is itself a container. It is recoloured here and its children are
                 // still visited by the recursive call below.
                 if (ctrl is Label)
-                    ((Label)ctrl).ForeColor = System.Drawing.Color.Black;
+                    ctrl.ForeColor = System.Drawing.Color.Black;
                 if (ctrl is GroupBox)
-                    ((GroupBox)ctrl).ForeColor = System.Drawing.Color.Black;
+                    ctrl.ForeColor = System.Drawing.Color.Black;
                 // Recursion is needed because labels sit inside tab pages and group boxes, not
                 // directly on the form. Depth follows the nesting of the designer layout.
                 if (ctrl.Controls.Count > 0)
